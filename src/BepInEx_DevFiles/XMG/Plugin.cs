@@ -1,6 +1,7 @@
 using System.IO;
 using System.Reflection;
 using BepInEx;
+using BepInEx.Logging;
 using HarmonyLib;
 using OtherLoader;
 using Sodalite.Api;
@@ -12,6 +13,7 @@ namespace ElreBex.Modul_XMG
     [BepInDependency("nrgill28.Sodalite", BepInDependency.DependencyFlags.HardDependency)]
     public partial class Modul_XMGPlugin : BaseUnityPlugin
     {
+        internal new static ManualLogSource Logger;
         private static string BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 
         public Modul_XMGPlugin()
@@ -25,7 +27,7 @@ namespace ElreBex.Modul_XMG
         }
         private void LoadAssets()
         {
-            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "ElreBex.Modul_XMG");
+            new Harmony("ElreBex.Modul_XMG").PatchAll(Assembly.GetExecutingAssembly());
             OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "ElreBex.Modul_XMG", "", "", "h3vr.elrebex.bo6xmg", "");
             GameAPI.PreloadAllAssets(Path.Combine(BasePath, "mw_modul_xmg"));
         }
